@@ -33,22 +33,28 @@ public class SerializationTests
         AssertSameSurvey(back);
     }
 
-    [Fact]
-    public void XmlSerializerRoundTrip()
+    [Theory]
+    [InlineData(SchemaSerializationMode.IncludeSchema)]
+    [InlineData(SchemaSerializationMode.ExcludeSchema)]
+    public void XmlSerializerRoundTrip(SchemaSerializationMode mode)
     {
         XmlSerializer serializer = new XmlSerializer(typeof(lsdmsDataSet));
         StringWriter text = new StringWriter();
-        serializer.Serialize(text, Survey.Filled());
+        lsdmsDataSet ds = Survey.Filled();
+        ds.SchemaSerializationMode = mode;
+        serializer.Serialize(text, ds);
         AssertSameSurvey((lsdmsDataSet)serializer.Deserialize(new StringReader(text.ToString())));
     }
 
     [Theory]
-    [InlineData(SerializationFormat.Xml)]
-    [InlineData(SerializationFormat.Binary)]
-    public void BinaryFormatterRoundTrip(SerializationFormat format)
+    [InlineData(SerializationFormat.Xml, SchemaSerializationMode.IncludeSchema)]
+    [InlineData(SerializationFormat.Xml, SchemaSerializationMode.ExcludeSchema)]
+    [InlineData(SerializationFormat.Binary, SchemaSerializationMode.IncludeSchema)]
+    public void BinaryFormatterRoundTrip(SerializationFormat format, SchemaSerializationMode mode)
     {
         lsdmsDataSet ds = Survey.Filled();
         ds.RemotingFormat = format;
+        ds.SchemaSerializationMode = mode;
         BinaryFormatter formatter = new BinaryFormatter();
         MemoryStream stream = new MemoryStream();
         formatter.Serialize(stream, ds);
