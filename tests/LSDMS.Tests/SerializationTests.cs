@@ -75,5 +75,7 @@ public class SerializationTests
         Assert.Equal(ds.Relations.Count, clone.Relations.Count);
         clone.Merge(ds);
         AssertSameSurvey(clone);
+        lsdmsDataSet.LotDataTable changes = (lsdmsDataSet.LotDataTable)ds.Lot.GetChanges();
+        Assert.Equal("L1", ((lsdmsDataSet.LotRow)changes.Rows[0]).LotNo);
     }
 }

@@ -695,6 +695,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                BarangayDataTable cln = ((BarangayDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnMunicipalityPsgc = base.Columns["MunicipalityPsgc"];
@@ -907,6 +914,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CadSurveyDataTable cln = ((CadSurveyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnCadSurveyName = base.Columns["CadSurveyName"];
@@ -1053,6 +1067,13 @@ namespace LSDMS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CaseRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CaseDataTable cln = ((CaseDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1379,6 +1400,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LotDataTable cln = ((LotDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnMunicipalityPsgc = base.Columns["MunicipalityPsgc"];
@@ -1663,6 +1691,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LotDataDataTable cln = ((LotDataDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnMunicipalityPsgc = base.Columns["MunicipalityPsgc"];
@@ -1791,6 +1826,13 @@ namespace LSDMS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(MunicipalityRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MunicipalityDataTable cln = ((MunicipalityDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1967,6 +2009,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProjectsDataTable cln = ((ProjectsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProject_No = base.Columns["Project_No"];
                 this.columnRegion = base.Columns["Region"];
@@ -2074,6 +2123,13 @@ namespace LSDMS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PsgcRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PsgcDataTable cln = ((PsgcDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2256,6 +2312,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Ref_Type_TableDataTable cln = ((Ref_Type_TableDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRef_Type = base.Columns["Ref_Type"];
                 this.columnRef_Type_No = base.Columns["Ref_Type_No"];
@@ -2405,6 +2468,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SectionDataTable cln = ((SectionDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnMunicipalityPsgc = base.Columns["MunicipalityPsgc"];
@@ -2533,6 +2603,13 @@ namespace LSDMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TechDescDataTable cln = ((TechDescDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCadSurveyNo = base.Columns["CadSurveyNo"];
                 this.columnMunicipalityPsgc = base.Columns["MunicipalityPsgc"];
@@ -2594,6 +2671,13 @@ namespace LSDMS {
             protected UsersDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                UsersDataTable cln = ((UsersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2685,6 +2769,13 @@ namespace LSDMS {
                 get {
                     return this.columnQuadrangle;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                QuadrangleDataTable cln = ((QuadrangleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
