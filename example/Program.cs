@@ -25,7 +25,9 @@ public static class Program
         foreach (lsdmsDataSet.CaseRow c in survey.Case.Rows)
         {
             Console.WriteLine("Case {0}: municipality {1}, {2} barangays",
-                c.CadCaseNo, c.MunicipalityRowParent.GEOG_NM, c.GetBarangayRows().Length);
+                c.CadCaseNo,
+                c.MunicipalityRowParent == null || c.MunicipalityRowParent.IsGEOG_NMNull() ? "missing" : c.MunicipalityRowParent.GEOG_NM,
+                c.GetBarangayRows().Length);
         }
         if (args.Length > 1)
         {
