@@ -24,10 +24,9 @@ public static class Program
         }
         foreach (lsdmsDataSet.CaseRow c in survey.Case.Rows)
         {
+            lsdmsDataSet.MunicipalityRow town = c.MunicipalityRowParent;
             Console.WriteLine("Case {0}: municipality {1}, {2} barangays",
-                c.CadCaseNo,
-                c.MunicipalityRowParent == null || c.MunicipalityRowParent.IsGEOG_NMNull() ? "missing" : c.MunicipalityRowParent.GEOG_NM,
-                c.GetBarangayRows().Length);
+                c.CadCaseNo, town == null || town.IsGEOG_NMNull() ? "missing" : town.GEOG_NM, c.GetBarangayRows().Length);
         }
         if (args.Length > 1)
         {
